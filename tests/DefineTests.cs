@@ -20,7 +20,7 @@ namespace Common.Tests
         public void HeaderIsTypeCodeAndSizeWithoutFlag()
         {
             Assert.Equal(Define.TYPE_BYTES + Define.CODE_BYTES + Define.SIZE_BYTES, Define.HEAD_BYTES);
-            Assert.NotEqual(Define.HEAD_BYTES + Define.FLAG_BYTES, Define.HEAD_BYTES);
+            Assert.NotEqual(Define.TYPE_BYTES + Define.CODE_BYTES + Define.SIZE_BYTES + Define.FLAG_BYTES, Define.HEAD_BYTES);
         }
 
         [Fact]
