@@ -35,8 +35,6 @@ namespace Common
         /// </summary>
         public const int NW_MSG_TYPE_HEART_CHECK = 0;
         public const int NW_MSG_ATOM_TYPE_MAX = 7;
-            
-
 
         /// <summary>
         /// 数据消息：用户自定义类型范围为[8,15]，GB7

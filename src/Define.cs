@@ -2,7 +2,7 @@ namespace Common
 {
     public partial class Define
     {
-        public const string       APP_NAME = "SharpX";
+        public const string APP_NAME = "SharpX";
         public const string APP_NAME_CN = "系 统 基 础 模 块";
         public const string APP_VERSION = "V0.1.0-Beta Build 20180906";
         public const string APP_DEVELOPER = "Developed by the Northwind Works.";
